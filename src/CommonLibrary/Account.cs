@@ -1,0 +1,7 @@
+namespace CommonLibrary
+{
+    public class Account
+    {
+        public AddressBooks AddressBooks { get; } = new AddressBooks();
+    }
+}

@@ -1,0 +1,7 @@
+namespace CommonLibrary
+{
+    public enum SoftwareTypes
+    {
+        Envelopes
+    }
+}
