@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using CommonLibrary;
@@ -43,16 +44,21 @@ namespace EasyPrintEnvelopes
         {
             StringBuilder sb = new StringBuilder();
             FormAddressBook databook = new FormAddressBook();
+            // Entries checked before the dialog opens are recipients, not the sender.
+            AddressBook[] recipients = m_oAccount.AddressBooks.Where(item => item.Check).ToArray();
             databook.Initialized(m_icon, m_oAccount.AddressBooks, m_software);
             if (databook.ShowDialog(this) == DialogResult.OK)
             {
+                // The sender is replaced so that an earlier one does not carry over, even when
+                // no entry is checked.
+                m_Address = new StringBuilder();
+                m_Name = string.Empty;
                 foreach (AddressBook item in m_oAccount.AddressBooks)
                 {
-                    if (item.Check)
+                    if (item.Check && !recipients.Contains(item))
                     {
-                        // Only the first checked entry is used, because of the break below. The
-                        // buffers are replaced so that an earlier sender does not carry over.
-                        m_Address = new StringBuilder();
+                        // Only the first entry checked in this dialog is used, because of the
+                        // break below.
                         sb = new StringBuilder();
 
                         m_Name = item.Name;
@@ -83,6 +89,7 @@ namespace EasyPrintEnvelopes
                 }
                 rtbxFrom.Text = sb.ToString();
             }
+            databook.Dispose();
         }
 
         private void RadLeft_CheckedChanged(object sender, EventArgs e)
@@ -178,12 +185,15 @@ namespace EasyPrintEnvelopes
                 }
                 rtbxTo.Text = sb.ToString();
             }
+            databook.Dispose();
         }
 
         private void btnClear_Click(object sender, EventArgs e)
         {
             m_oAccount.AddressBooks.UnCheckAllItems();
             rtbxFrom.Text = string.Empty;
+            m_Name = string.Empty;
+            m_Address = new StringBuilder();
             rtbxTo.Text = string.Empty;
             // This raises CheckedChanged, which does nothing once the box is unchecked.
             cbxAllContacts.Checked = false;

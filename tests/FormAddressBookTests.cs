@@ -18,6 +18,12 @@ namespace Envelopes.Tests
                 Assert.Equal("Bob\nBob Street\nSpringfield IL 62701\n\n", Text(form, "rtbxFrom"));
                 Assert.False(books[1].Check);
                 Assert.True(books[2].Check);
+
+                AddressBookDialog(form, "btnToAddress", grid => Tick(grid, 0));
+                AddressBookDialog(form, "btnFromAddressBook", grid => Tick(grid, 1));
+
+                Assert.StartsWith("Bob\n", Text(form, "rtbxFrom"));
+                Assert.True(books[0].Check);
             }
         }
 

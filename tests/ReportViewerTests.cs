@@ -66,6 +66,12 @@ namespace Envelopes.Tests
                         "EasyPrintEnvelopes.Reports.MiddleRightEnvelope.rdlc\n8.875in x 5.75in\nName: Ann\nFromAddress: Ann Street\nSpringfield IL 62701\n\n" +
                         "False | Ann | Ann Street |  | Springfield | IL | 62701 | \nTrue | Bob | Bob Street | Suite 4 | Springfield | IL | 62701 | USA\n", text);
                 }
+
+                AddressBookDialog(form, "btnFromAddressBook", grid => { });
+                using (ReportViewer viewer = Print(form, "btnPrint"))
+                {
+                    Assert.Contains("Name: \nFromAddress: \n", viewer.reportViewer1.Controls[0].Text.Replace("\r", ""));
+                }
             }
         }
     }

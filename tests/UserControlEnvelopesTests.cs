@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CommonLibrary;
+using CommonUI;
 using Xunit;
 using static Envelopes.Tests.Driver;
 
@@ -43,6 +44,10 @@ namespace Envelopes.Tests
                 Assert.Equal("", Text(form, "rtbxFrom"));
                 Assert.Equal("", Text(form, "rtbxTo"));
                 Assert.False(allContacts.Checked);
+                using (ReportViewer viewer = Print(form, "btnPrint"))
+                {
+                    Assert.Contains("Name: \nFromAddress: \n", viewer.reportViewer1.Controls[0].Text.Replace("\r", ""));
+                }
             }
         }
 
