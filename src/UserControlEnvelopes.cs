@@ -284,10 +284,10 @@ namespace EasyPrintEnvelopes
 
             // Every report must declare the parameters "Name" and "FromAddress". They carry the
             // sender chosen with the From button, not the recipient.
-            Microsoft.Reporting.WinForms.ReportParameter pmtTotal = new Microsoft.Reporting.WinForms.ReportParameter("Name", m_Name.ToString());
+            Microsoft.Reporting.WinForms.ReportParameter pmtName = new Microsoft.Reporting.WinForms.ReportParameter("Name", m_Name.ToString());
             Microsoft.Reporting.WinForms.ReportParameter pmtAddress = new Microsoft.Reporting.WinForms.ReportParameter("FromAddress", m_Address.ToString());
 
-            f.reportViewer1.LocalReport.SetParameters(new Microsoft.Reporting.WinForms.ReportParameter[] { pmtTotal, pmtAddress });
+            f.reportViewer1.LocalReport.SetParameters(new Microsoft.Reporting.WinForms.ReportParameter[] { pmtName, pmtAddress });
 
             // The report always binds the whole AddressBooks list, so the check flags left on its
             // entries are what reach the report.
