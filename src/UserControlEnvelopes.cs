@@ -139,8 +139,7 @@ namespace EasyPrintEnvelopes
                 if (m_oAccount.AddressBooks.Count > 0)
                 {
                     StringBuilder sb = new StringBuilder();
-                    string Name = m_oAccount.AddressBooks[0].Name;
-                    sb.AppendLine(Name);
+                    sb.AppendLine(m_oAccount.AddressBooks[0].Name);
                     sb.AppendLine(m_oAccount.AddressBooks[0].StreetAddress);
                     if (!string.IsNullOrEmpty(m_oAccount.AddressBooks[0].StreetAddress2))
                     {
@@ -284,7 +283,7 @@ namespace EasyPrintEnvelopes
 
             // Every report must declare the parameters "Name" and "FromAddress". They carry the
             // sender chosen with the From button, not the recipient.
-            Microsoft.Reporting.WinForms.ReportParameter pmtName = new Microsoft.Reporting.WinForms.ReportParameter("Name", m_Name.ToString());
+            Microsoft.Reporting.WinForms.ReportParameter pmtName = new Microsoft.Reporting.WinForms.ReportParameter("Name", m_Name);
             Microsoft.Reporting.WinForms.ReportParameter pmtAddress = new Microsoft.Reporting.WinForms.ReportParameter("FromAddress", m_Address.ToString());
 
             f.reportViewer1.LocalReport.SetParameters(new Microsoft.Reporting.WinForms.ReportParameter[] { pmtName, pmtAddress });
